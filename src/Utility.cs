@@ -486,13 +486,15 @@ data.
             }
             else
             {
-                // Bytes not yet written from an earlier send are dropped, so this frame is not
-                // interleaved with older data.
-                serialPortBlueTooth.DiscardOutBuffer();
                 try
                 {
+                    // If the port is closed, nothing is sent. Bytes not yet written from an earlier
+                    // send are dropped, so this frame is not interleaved with older data.
                     if (serialPortBlueTooth.IsOpen)
+                    {
+                        serialPortBlueTooth.DiscardOutBuffer();
                         serialPortBlueTooth.Write(dataToSend, 0, dataCnt);
+                    }
                 }
                 catch (Exception exc)
                 {
@@ -506,7 +508,7 @@ data.
         /***************** Update Functions for UI Items ***************/
         /*************************************************************/
 
-        private static void UpdateLabel(Label label, string text)
+        public static void UpdateLabel(Label label, string text)
         {
             if (label.InvokeRequired)
                 label.Invoke(new Action(() => UpdateLabel(label, text)));
@@ -568,13 +570,15 @@ data.
         /// </summary>
         public static void sendTcpData()
         {
+            // Returns before the try, so the finally below does not close the connection or clear
+            // the flag of the exchange that is still running.
+            if (sendCommandFlag)// threading issue...so ignoring...*important to get perfect packeting...so resed communication if some error occurs
+            {
+                return;
+            }
+
             try
             {
-                if (sendCommandFlag)// threading issue...so ignoring...*important to get perfect packeting...so resed communication if some error occurs
-                {
-                    return;
-                }
-
                 // The check and the set are not one atomic step, so two threads can still pass the
                 // check together.
                 sendCommandFlag = true;
