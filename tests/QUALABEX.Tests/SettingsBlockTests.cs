@@ -7,31 +7,36 @@ using Xunit;
 namespace QUALABEX.Tests
 {
     /// <summary>
-    /// Job 8: each settings block checks its lines and builds its write frame; the info blocks parse (the screen block
-    /// through the main window's receive routine, in MainWindowTests).
+    /// Job 8: each settings block checks its lines and builds its write frame; the info blocks
+    /// parse (the screen block through the main window's receive routine, in MainWindowTests).
     /// </summary>
     public class SettingsBlockTests
     {
+        // name, id, a valid block, and the text that takes one of its values out of its range
+        // (null where the block checks nothing)
+        private static readonly object[][] blocks =
+        {
+            new object[] { "GPS", 0x01, "ENABLE\r\nINTERNAL\r\nNOV3\r\n1Hz\r\n0.2Hz\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\n115200\r\n9600\r\n20\r\n1.5\r\n", "20\r\n1.5", "21\r\n1.5" },
+            new object[] { "RTCM", 0x02, "SBAS\r\nRTCM3.0\r\nNONE,SBAS\r\nNONE,RTCM3.0\r\n9600\r\n", "9600", "9601" },
+            new object[] { "Geo", 0x03, "WGS84\r\n6378137\r\n298.257223563\r\n0\r\n0\r\n0\r\n0\r\n0\r\n0\r\n0\r\n31\r\n3\r\n0\r\n0.9996\r\n500000\r\n0\r\n", null, null },
+            new object[] { "HeaveTide", 0x21, "ENABLE\r\n9600\r\nDISABLE\r\n4800\r\nDISABLE\r\n9600\r\n", "4800", "4801" },
+            new object[] { "File", 0x61, "SURVEY\r\nAVERAGING\r\n1048576\r\n0\r\nNONE\r\nNONE\r\nDISTANCE\r\n10\r\n9999\r\n", "\r\n10\r\n", "\r\n9\r\n" },
+            new object[] { "Output", 0x62, "9600\r\nENABLE\r\nDISABLE\r\n127.0.0.1\r\n10000\r\nGGA,GST,VTG,ZDA,\r\n", "10000", "10001" },
+            new object[] { "Display", 0x63, "DD.MM.SS\r\nENABLE\r\n5\r\nKNOTS\r\n80\r\nM\r\nC\r\n", null, null },
+            new object[] { "Time", 0x74, "12:00:00 01/02/2016\r\n+00:00\r\n24H\r\nUTC\r\n", null, null },
+            new object[] { "EchoSounderHF", 0x11, "ENABLE\r\n210\r\n30\r\n7.5\r\n50\r\n0.5\r\n10\r\n30\r\nAUTO\r\nENABLE\r\n", "\r\n210\r\n", "\r\n211\r\n" },
+            new object[] { "EchoSounderLF", 0x12, "DISABLE\r\n20\r\n20\r\n500\r\n10\r\n0\r\n0\r\n100\r\nAUTO\r\nDISABLE\r\n", "\r\n20\r\n20\r\n", "\r\n20\r\n21\r\n" },
+            new object[] { "EchoSounderCommon", 0x13, "600\r\n20\r\n1\r\n0.05\r\n1750\r\nMANUAL\r\n", "1750", "1750.5" },
+        };
+
         public static IEnumerable<object[]> Blocks()
         {
-            // name, id, a valid block, the same block with one value out of its range (null where
-            // the block checks nothing)
-            yield return new object[] { "GPS", 0x01, "ENABLE\r\nINTERNAL\r\nNOV3\r\n1Hz\r\n0.2Hz\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\nOFF\r\n115200\r\n9600\r\n20\r\n1.5\r\n", "20\r\n1.5", "21\r\n1.5" };
-            yield return new object[] { "RTCM", 0x02, "SBAS\r\nRTCM3.0\r\nNONE,SBAS\r\nNONE,RTCM3.0\r\n9600\r\n", "9600", "9601" };
-            yield return new object[] { "Geo", 0x03, "WGS84\r\n6378137\r\n298.257223563\r\n0\r\n0\r\n0\r\n0\r\n0\r\n0\r\n0\r\n31\r\n3\r\n0\r\n0.9996\r\n500000\r\n0\r\n", null, null };
-            yield return new object[] { "HeaveTide", 0x21, "ENABLE\r\n9600\r\nDISABLE\r\n4800\r\nDISABLE\r\n9600\r\n", "4800", "4801" };
-            yield return new object[] { "File", 0x61, "SURVEY\r\nAVERAGING\r\n1048576\r\n0\r\nNONE\r\nNONE\r\nDISTANCE\r\n10\r\n9999\r\n", "\r\n10\r\n", "\r\n9\r\n" };
-            yield return new object[] { "Output", 0x62, "9600\r\nENABLE\r\nDISABLE\r\n127.0.0.1\r\n10000\r\nGGA,GST,VTG,ZDA,\r\n", "10000", "10001" };
-            yield return new object[] { "Display", 0x63, "DD.MM.SS\r\nENABLE\r\n5\r\nKNOTS\r\n80\r\nM\r\nC\r\n", null, null };
-            yield return new object[] { "Time", 0x74, "12:00:00 01/02/2016\r\n+00:00\r\n24H\r\nUTC\r\n", null, null };
-            yield return new object[] { "EchoSounderHF", 0x11, "ENABLE\r\n210\r\n30\r\n7.5\r\n50\r\n0.5\r\n10\r\n30\r\nAUTO\r\nENABLE\r\n", "\r\n210\r\n", "\r\n211\r\n" };
-            yield return new object[] { "EchoSounderLF", 0x12, "DISABLE\r\n20\r\n20\r\n500\r\n10\r\n0\r\n0\r\n100\r\nAUTO\r\nDISABLE\r\n", "\r\n20\r\n20\r\n", "\r\n20\r\n21\r\n" };
-            yield return new object[] { "EchoSounderCommon", 0x13, "600\r\n20\r\n1\r\n0.05\r\n1750\r\nMANUAL\r\n", "1750", "1750.5" };
+            return blocks.Select(block => new[] { block[0], block[1], block[2] });
         }
 
         public static IEnumerable<object[]> CheckedBlocks()
         {
-            return Blocks().Where(block => block[3] != null);
+            return blocks.Where(block => block[3] != null).Select(block => new[] { block[0], block[2], block[3], block[4] });
         }
 
         /// <summary>
@@ -57,7 +62,7 @@ namespace QUALABEX.Tests
 
         [Theory]
         [MemberData(nameof(Blocks))]
-        public void ValidBlockGivesItsWriteFrame(string name, int id, string payload, string inRange, string outOfRange)
+        public void ValidBlockGivesItsWriteFrame(string name, int id, string payload)
         {
             Func<byte[], int> makeFrame;
             Func<string, bool> updateValues = Block(name, out makeFrame);
@@ -79,7 +84,7 @@ namespace QUALABEX.Tests
 
         [Theory]
         [MemberData(nameof(CheckedBlocks))]
-        public void BlockWithAValueOutOfRangeIsRefusedAndGivesNoFrame(string name, int id, string payload, string inRange, string outOfRange)
+        public void BlockWithAValueOutOfRangeIsRefusedAndGivesNoFrame(string name, string payload, string inRange, string outOfRange)
         {
             Func<byte[], int> makeFrame;
             Func<string, bool> updateValues = Block(name, out makeFrame);
