@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Windows.Forms;
 
 namespace QUALABEX
@@ -132,8 +133,7 @@ namespace QUALABEX
             if (!check.checkRange(pulseLen, pulseLen_low, pulseLen_high)) return false;
 
             blankingDist = tokens[3];
-            // Blanking distance, index offset and draft allow decimals. They are parsed with the
-            // current culture's number format.
+            // Blanking distance, index offset and draft allow decimals, written with a dot.
             if (!check.checkDoubleRange(blankingDist, blankingDist_low, blankingDist_high)) return false;
 
             detectionThreshold = tokens[4];
@@ -246,8 +246,8 @@ namespace QUALABEX
             for (int ii = 0; ii < tokens.Length; ii++) tokens[ii] = tokens[ii].TrimEnd('\r');
 
             maxDepth = tokens[0];
-            maxDepth = ((int)Convert.ToDouble(maxDepth)).ToString();
             if (!check.checkDoubleRange(maxDepth, maxDepth_low, maxDepth_high)) return false;
+            maxDepth = ((int)Convert.ToDouble(maxDepth, CultureInfo.InvariantCulture)).ToString();
 
             pingPerSec = tokens[1];
             if (!check.checkRange(pingPerSec, pingPerSec_low, pingPerSec_high)) return false;

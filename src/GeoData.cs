@@ -142,12 +142,12 @@ namespace QUALABEX
             string updateStr = "sds";
             int dataCnt, cnt = 0;
 
-            if (getSize(ref updateStr) < 1)
+            // A payload over 250 characters does not fit in the length byte, so it gives no frame.
+            if (getSize(ref updateStr) < 1 || updateStr.Length > 250)
                 return 0;
 
             dataToSend[0] = 0x7F;                 // start frame
-            // The length byte is the payload plus 5. Sixteen fields with separators easily reach
-            // long payloads, and anything over 250 characters does not fit in the length byte.
+            // The length byte is the payload plus 5.
             dataToSend[1] = (byte)(updateStr.Length + 5);         // total length  s + start,length,cmd,stop,crc = s + 5
             dataToSend[2] = 0x55;                 // pre-amble
             dataToSend[3] = 0x87;                 // uplink command

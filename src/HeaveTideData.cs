@@ -97,7 +97,7 @@ namespace QUALABEX
             if (updated == false)
                 return 0;
 
-            framelen = HeaveEn.Length + HeaveBaud.Length + TideEn.Length + TideBaud.Length;
+            framelen = HeaveEn.Length + HeaveBaud.Length + TideEn.Length + TideBaud.Length + MruEn.Length + MruBaud.Length;
 
 
             // Sends six fields in the order updateValues reads them, each ending with "\r\n".

@@ -152,9 +152,12 @@ data.
             if (cb.InvokeRequired)
             {
                 SetTextCallback d = new SetTextCallback(comboBoxFunction);
-                // The arguments go through an object array, so the caller's cbValue is not updated
-                // by a CHECK_N_TOEVLATEC call made from another thread.
-                return (bool)cb.Invoke(d, new object[] { cb, cbValue, check_MtS_StM });
+                // The arguments go through an object array, so the value a CHECK_N_TOEVLATEC call
+                // reads is copied from it back into the caller's cbValue.
+                object[] args = new object[] { cb, cbValue, check_MtS_StM };
+                bool result = (bool)cb.Invoke(d, args);
+                cbValue = (string)args[1];
+                return result;
             }
             else
             {

@@ -1,4 +1,5 @@
 using System;
+using System.Globalization;
 using System.Linq;
 using System.Windows.Forms;
 
@@ -43,9 +44,9 @@ namespace QUALABEX
 
             try
             {
-                // The parse uses the current culture. A failure shows the exception text in a
-                // message box and returns false.
-                num = float.Parse(variable);
+                // The unit writes a dot as the decimal separator, whatever the PC's culture. A
+                // failure shows the exception text in a message box and returns false.
+                num = float.Parse(variable, CultureInfo.InvariantCulture);
             }
             catch(Exception e)
             {
@@ -197,9 +198,9 @@ namespace QUALABEX
 
             try
             {
-                // This uses the current culture, so the decimal separator depends on the PC's
-                // regional settings.
-                value = double.Parse(variable);
+                // The unit writes a dot as the decimal separator, whatever the PC's regional
+                // settings.
+                value = double.Parse(variable, CultureInfo.InvariantCulture);
             }
             catch (Exception e)
             {

@@ -83,5 +83,21 @@ namespace QUALABEX.Tests
             Assert.Empty(staged);
             Assert.Equal(packetIDs.SETTING_ECHOSOUNDER_HF, esForm.applied_on);
         }
+
+        [Fact]
+        public void AComboReadFromAnotherThreadGivesItsValue()
+        {
+            ComboBox mode = Member<ComboBox>(esForm, "comboBoxHFMode");
+            string value = "";
+            program.Run(() =>
+            {
+                IntPtr created = mode.Handle;
+                mode.Text = "MANUAL";
+            });
+
+            Utility.comboBoxFunction(ref mode, ref value, Utility.CHECK_N_TOEVLATEC);
+
+            Assert.Equal("MANUAL", value);
+        }
     }
 }

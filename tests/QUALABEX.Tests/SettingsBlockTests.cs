@@ -1,7 +1,9 @@
 using System;
 using System.Collections.Generic;
+using System.Globalization;
 using System.Linq;
 using System.Text;
+using System.Threading;
 using Xunit;
 
 namespace QUALABEX.Tests
@@ -160,6 +162,25 @@ namespace QUALABEX.Tests
             Assert.True(check.checkDoubleRange("40", 0.05, 40));
             Assert.False(check.checkDoubleRange("0.049", 0.05, 40));
             Assert.False(check.checkDoubleRange("40.001", 0.05, 40));
+        }
+
+        [Fact]
+        public void DecimalsAreReadWithADotWhateverThePCsCulture()
+        {
+            CultureInfo culture = Thread.CurrentThread.CurrentCulture;
+            Thread.CurrentThread.CurrentCulture = new CultureInfo("de-DE");
+            try
+            {
+                EchoSounderCommonData common = new EchoSounderCommonData();
+
+                Assert.True(new VerifyVariables().checkDoubleRange("39.5", 0.05, 40));
+                Assert.True(common.updateValues("2.5\r\n20\r\n1\r\n0.05\r\n1750\r\nMANUAL\r\n"));
+                Assert.Equal("2", common.maxDepth);
+            }
+            finally
+            {
+                Thread.CurrentThread.CurrentCulture = culture;
+            }
         }
     }
 }
