@@ -61,7 +61,7 @@ namespace QUALABEX
         /// </summary>
         public EchoSounderData(byte msgID)
         {
-            if (msgID == 17)
+            if (msgID == packetIDs.SETTING_ECHOSOUNDER_HF)
             {
                 // For id 17 the frequency is 190..210. For id 18 it is 20..36.
                 transducerFreq_low = 190;
@@ -85,7 +85,7 @@ namespace QUALABEX
                 gain_low = 30;
                 gain_high = 100;
             }
-            else if (msgID == 18)
+            else if (msgID == packetIDs.SETTING_ECHOSOUNDER_LF)
             {
                 transducerFreq_low = 20;
                 transducerFreq_high = 36;
@@ -182,8 +182,8 @@ namespace QUALABEX
             dataToSend[2] = 85;     // write
             dataToSend[3] = 135;    // setting
 
-            if (lf_hf == 0) dataToSend[4] = 18;     // echo sounder write settings byte id
-            else            dataToSend[4] = 17;     // echo sounder write settings byte id
+            if (lf_hf == 0) dataToSend[4] = packetIDs.SETTING_ECHOSOUNDER_LF;     // echo sounder write settings byte id
+            else            dataToSend[4] = packetIDs.SETTING_ECHOSOUNDER_HF;     // echo sounder write settings byte id
 
             int i = 0;
 
@@ -292,7 +292,7 @@ namespace QUALABEX
             dataToSend[2] = 85;     // write
             dataToSend[3] = 135;    // setting
             // This id is separate from the per-channel ids 17 and 18.
-            dataToSend[4] = 19;     // echo sounder common write settings byte id
+            dataToSend[4] = packetIDs.SETTING_ECHOSOUNDER_COMMON;     // echo sounder common write settings byte id
 
             int i = 0;
 

@@ -99,7 +99,7 @@ namespace QUALABEX
             dataToSend[1] = (byte)(txt.Length + 5);
             dataToSend[2] = 85;     // write
             dataToSend[3] = 135;    // setting
-            dataToSend[4] = 97;     // file write settings byte id
+            dataToSend[4] = packetIDs.SETTING_FILE;     // file write settings byte id
 
             int i = 0;
 

@@ -151,7 +151,7 @@ namespace QUALABEX
             dataToSend[1] = (byte)(updateStr.Length + 5);         // total length  s + start,length,cmd,stop,crc = s + 5
             dataToSend[2] = 0x55;                 // pre-amble
             dataToSend[3] = 0x87;                 // uplink command
-            dataToSend[4] = 0x03;                 // Geodetic menu item
+            dataToSend[4] = packetIDs.SETTING_GEO;                 // Geodetic menu item
 
 
             for (cnt = 0; cnt < updateStr.Length; cnt++)

@@ -81,9 +81,9 @@ namespace QUALABEX
             bool update = false;
             switch(file_id)
             {
-                case (18): update = esForm.esLFSetting.updated; break;
-                case (17): update = esForm.esHFSetting.updated; break;
-                case (19): update = esForm.esCommonSetting.updated; break;
+                case packetIDs.SETTING_ECHOSOUNDER_LF: update = esForm.esLFSetting.updated; break;
+                case packetIDs.SETTING_ECHOSOUNDER_HF: update = esForm.esHFSetting.updated; break;
+                case packetIDs.SETTING_ECHOSOUNDER_COMMON: update = esForm.esCommonSetting.updated; break;
                 default: update = false; break;
             }
             return update;
@@ -95,9 +95,9 @@ namespace QUALABEX
         {
             switch(file_id)
             {
-                case (17): esForm.esHFSetting.updated = false; break;
-                case (18): esForm.esLFSetting.updated = false; break;
-                case (19): esForm.esCommonSetting.updated = false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_HF: esForm.esHFSetting.updated = false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_LF: esForm.esLFSetting.updated = false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_COMMON: esForm.esCommonSetting.updated = false; break;
             }
         }
         /// <summary>
@@ -109,9 +109,9 @@ namespace QUALABEX
         {
             switch (msgID)
             {
-                case (17): if (esForm.esHFSetting.updateValues(seDataIn)) esForm.updateSetting(2, 17); else return false; break;
-                case (18): if (esForm.esLFSetting.updateValues(seDataIn)) esForm.updateSetting(2, 18); else return false; break;
-                case (19): if (esForm.esCommonSetting.updateValues(seDataIn)) esForm.updateSetting(2, 19); else return false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_HF: if (esForm.esHFSetting.updateValues(seDataIn)) esForm.updateSetting(Utility.CHECK_N_TOSCREEN, packetIDs.SETTING_ECHOSOUNDER_HF); else return false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_LF: if (esForm.esLFSetting.updateValues(seDataIn)) esForm.updateSetting(Utility.CHECK_N_TOSCREEN, packetIDs.SETTING_ECHOSOUNDER_LF); else return false; break;
+                case packetIDs.SETTING_ECHOSOUNDER_COMMON: if (esForm.esCommonSetting.updateValues(seDataIn)) esForm.updateSetting(Utility.CHECK_N_TOSCREEN, packetIDs.SETTING_ECHOSOUNDER_COMMON); else return false; break;
             }
             return true;
         }
@@ -125,9 +125,9 @@ namespace QUALABEX
         {
             // Clearing all three flags before the dialog opens means any flag set afterwards comes
             // from this session only.
-            invalidateUpdate(19);
-            invalidateUpdate(17);
-            invalidateUpdate(18);
+            invalidateUpdate(packetIDs.SETTING_ECHOSOUNDER_COMMON);
+            invalidateUpdate(packetIDs.SETTING_ECHOSOUNDER_HF);
+            invalidateUpdate(packetIDs.SETTING_ECHOSOUNDER_LF);
 
             // Reset to 0 so a value left from an earlier session cannot hide a dialog that applied
             // nothing this time.
@@ -137,7 +137,7 @@ namespace QUALABEX
             {
                 // The notice is shown only when the dialog closes with OK but none of the ids 17,
                 // 18 or 19 was recorded as applied.
-                if ((esForm.applied_on != 19) && (esForm.applied_on != 17) && (esForm.applied_on != 18))
+                if ((esForm.applied_on != packetIDs.SETTING_ECHOSOUNDER_COMMON) && (esForm.applied_on != packetIDs.SETTING_ECHOSOUNDER_HF) && (esForm.applied_on != packetIDs.SETTING_ECHOSOUNDER_LF))
                 {
                     MessageBox.Show("Notice\nES setting is NOT applied!!!");
                 }                

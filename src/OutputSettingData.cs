@@ -81,7 +81,7 @@ namespace QUALABEX
             dataToSend[3] = 135;    // setting
             // This id differs from the file frame's 97. Everything else in the frame layout is the
             // same.
-            dataToSend[4] = 98;     // output write settings byte id
+            dataToSend[4] = packetIDs.SETTING_OUTPUT;     // output write settings byte id
 
             int i = 0;
 

@@ -62,7 +62,7 @@ namespace QUALABEX
             dataToSend[1] = (byte)(txt.Length + 5);
             dataToSend[2] = 85;     // write
             dataToSend[3] = 135;    // setting
-            dataToSend[4] = 116;    // time write settings byte id
+            dataToSend[4] = packetIDs.INFO_TIME;    // time write settings byte id
 
             int i = 0;
 
