@@ -133,7 +133,7 @@ namespace QUALABEX
             // nothing this time.
             esForm.applied_on = 0;
 
-            if (System.Windows.Forms.DialogResult.OK == esForm.ShowDialog())
+            if (DialogResult.OK == esForm.ShowDialog())
             {
                 // The notice is shown only when the dialog closes with OK but none of the ids 17,
                 // 18 or 19 was recorded as applied.

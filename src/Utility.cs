@@ -96,7 +96,7 @@ namespace QUALABEX
         /// Matches comboBoxFunction so the call can be marshalled to the UI thread through
         /// Control.Invoke.
         /// </summary>
-        private delegate bool SetTextCallback(ref ComboBox cb, ref string cbValue, int check_MtS_StM);
+        private delegate bool ComboBoxCallback(ref ComboBox cb, ref string cbValue, int check_MtS_StM);
         public delegate void tcpNetworkConnectionStatusEvent(string status);
         public delegate void tcpReceivedByteEvent(byte[] data, int len);
 
@@ -151,7 +151,7 @@ data.
             // bool result is returned.
             if (cb.InvokeRequired)
             {
-                SetTextCallback d = new SetTextCallback(comboBoxFunction);
+                ComboBoxCallback d = new ComboBoxCallback(comboBoxFunction);
                 // The arguments go through an object array, so the value a CHECK_N_TOEVLATEC call
                 // reads is copied from it back into the caller's cbValue.
                 object[] args = new object[] { cb, cbValue, check_MtS_StM };
@@ -165,7 +165,7 @@ data.
                 {
                     case ONLY_CHECK:
                         {
-                            if (cb.Text != (string)cbValue)
+                            if (cb.Text != cbValue)
                                 return false;
                             else
                                 return true;
@@ -335,7 +335,7 @@ data.
                     }
                 case CHECK_N_TOSCREEN:
                     {
-                        UpdateTextBox(textBx, (string)textBxValue);
+                        UpdateTextBox(textBx, textBxValue);
                         break;
                     }
                 default: return false;    //no case
@@ -669,7 +669,7 @@ data.
                 if (onTcpNetworkConnectionStatusEvent != null)
                 {
                     onTcpNetworkConnectionStatusEvent("Connection Status: Disconnected");
-                    Console.WriteLine("Lost Connection to Device : " + ex.Message.ToString());
+                    Console.WriteLine("Lost Connection to Device : " + ex.Message);
                     // Clears the displayed device time so the screen does not show a stale value
                     // after a disconnect.
                     ScreenData.time = "";
