@@ -1,6 +1,6 @@
 // Stand-in for the echo sounder/GNSS logging unit, a device that can't be had here. It is not the
 // unit: it speaks the unit's frame protocol over TCP on 127.0.0.1 only, and keeps just the state
-// the program's jobs need (logging, real-time output and one settings block per packet id).
+// the program needs (logging, real-time output and one settings block per packet id).
 //
 // Usage: SounderUnit.exe PORT   (PORT is the data port: the HTTP port typed in the program + 4)
 using System;

@@ -7,7 +7,7 @@ using static QUALABEX.Tests.ProgramFixture;
 namespace QUALABEX.Tests
 {
     /// <summary>
-    /// Job 7: the menu's echo sounder dialog, as the program's window holds it.
+    /// The menu's echo sounder dialog, as the program's window holds it.
     /// </summary>
     [Collection("Forms")]
     public class EchoSounderFormTests : IDisposable

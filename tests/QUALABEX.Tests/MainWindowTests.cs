@@ -11,7 +11,7 @@ using static QUALABEX.Tests.ProgramFixture;
 namespace QUALABEX.Tests
 {
     /// <summary>
-    /// Jobs 1 to 6: the program's own window, started by Program.Main, against a TcpListener that
+    /// The program's own window, started by Program.Main, against a TcpListener that
     /// plays the unit on 127.0.0.1.
     /// </summary>
     [Collection("Forms")]

@@ -9,7 +9,7 @@ using Xunit;
 namespace QUALABEX.Tests
 {
     /// <summary>
-    /// Job 8: each settings block checks its lines and builds its write frame; the info blocks
+    /// Each settings block checks its lines and builds its write frame; the info blocks
     /// parse (the screen block through the main window's receive routine, in MainWindowTests).
     /// </summary>
     public class SettingsBlockTests
